@@ -1,0 +1,23 @@
+using System.Drawing;
+using System.Runtime.InteropServices;
+
+namespace DjStudioDemo
+{
+
+	public class SmartBitmap
+	{
+		public int m_hBitmap;
+		public SmartBitmap( Bitmap bmp )
+		{
+			// GetHbitmap creates a new GDI bitmap; this wrapper owns it and frees it on
+			// collection.
+			m_hBitmap = bmp.GetHbitmap().ToInt32();
+		}
+		~SmartBitmap()
+		{
+			DeleteObject( m_hBitmap );
+		}
+		[DllImport( "gdi32.dll" )]
+		public static extern bool DeleteObject( int hObject );
+	}
+}
