@@ -1,0 +1,143 @@
+using System.Drawing;
+using System.Windows.Forms;
+using AudioDjStudioApi;
+using Ctl3d;
+
+namespace DjStudioDemo
+{
+	public partial class FormMain : Form
+	{
+		// NOTE: The following procedure is required by the Windows Form Designer
+		// It can be modified using the Windows Form Designer.  
+		// Do not modify it using the code editor.
+		private void InitializeComponent()
+		{
+			this.LabelDeckA = new Label();
+			this.ListPlayListA = new ListBox();
+			this.ctl3dPushButtonLoadA = new Ctl3d.Ctl3dPushButton();
+			this.ctl3dPushButtonInfoA = new Ctl3d.Ctl3dPushButton();
+			this.ctl3dPushButtonEqualizerA = new Ctl3d.Ctl3dPushButton();
+			this.LabelDeckB = new Label();
+			this.ListPlayListB = new ListBox();
+			this.ctl3dPushButtonLoadB = new Ctl3d.Ctl3dPushButton();
+			this.ctl3dPushButtonInfoB = new Ctl3d.Ctl3dPushButton();
+			this.ctl3dPushButtonEqualizerB = new Ctl3d.Ctl3dPushButton();
+			this.openFileDialog1 = new OpenFileDialog();
+			this.SuspendLayout();
+			this.LabelDeckA.BackColor = Color.FromArgb(57, 57, 82);
+			this.LabelDeckA.ForeColor = Color.White;
+			this.LabelDeckA.Location = new Point(12, 9);
+			this.LabelDeckA.Name = "LabelDeckA";
+			this.LabelDeckA.Size = new Size(292, 18);
+			this.LabelDeckA.TabIndex = 0;
+			this.LabelDeckA.Text = "Deck A";
+			this.ListPlayListA.BackColor = Color.FromArgb(57, 57, 82);
+			this.ListPlayListA.ForeColor = Color.White;
+			this.ListPlayListA.Location = new Point(12, 33);
+			this.ListPlayListA.Name = "ListPlayListA";
+			this.ListPlayListA.Size = new Size(292, 160);
+			this.ListPlayListA.TabIndex = 1;
+			this.ctl3dPushButtonLoadA.BackColor = Color.FromArgb(90, 90, 131);
+			this.ctl3dPushButtonLoadA.ForeColor = Color.FromArgb(255, 255, 0);
+			this.ctl3dPushButtonLoadA.Location = new Point(12, 204);
+			this.ctl3dPushButtonLoadA.Name = "ctl3dPushButtonLoadA";
+			this.ctl3dPushButtonLoadA.Size = new Size(92, 45);
+			this.ctl3dPushButtonLoadA.TabIndex = 2;
+			this.ctl3dPushButtonLoadA.Text = "Load";
+			this.ctl3dPushButtonLoadA.UseVisualStyleBackColor = false;
+			this.ctl3dPushButtonLoadA.Click += this.ctl3dPushButtonLoadA_Click;
+			this.ctl3dPushButtonInfoA.BackColor = Color.FromArgb(90, 90, 131);
+			this.ctl3dPushButtonInfoA.ForeColor = Color.FromArgb(255, 255, 0);
+			this.ctl3dPushButtonInfoA.Location = new Point(112, 204);
+			this.ctl3dPushButtonInfoA.Name = "ctl3dPushButtonInfoA";
+			this.ctl3dPushButtonInfoA.Size = new Size(92, 45);
+			this.ctl3dPushButtonInfoA.TabIndex = 3;
+			this.ctl3dPushButtonInfoA.Text = "Info";
+			this.ctl3dPushButtonInfoA.UseVisualStyleBackColor = false;
+			this.ctl3dPushButtonInfoA.Click += this.ctl3dPushButtonInfoA_Click;
+			this.ctl3dPushButtonEqualizerA.BackColor = Color.FromArgb(90, 90, 131);
+			this.ctl3dPushButtonEqualizerA.ForeColor = Color.FromArgb(255, 255, 0);
+			this.ctl3dPushButtonEqualizerA.Location = new Point(212, 204);
+			this.ctl3dPushButtonEqualizerA.Name = "ctl3dPushButtonEqualizerA";
+			this.ctl3dPushButtonEqualizerA.Size = new Size(92, 45);
+			this.ctl3dPushButtonEqualizerA.TabIndex = 4;
+			this.ctl3dPushButtonEqualizerA.Text = "Equalizer";
+			this.ctl3dPushButtonEqualizerA.UseVisualStyleBackColor = false;
+			this.ctl3dPushButtonEqualizerA.Click += this.ctl3dPushButtonEqualizerA_Click;
+			this.LabelDeckB.BackColor = Color.FromArgb(57, 57, 82);
+			this.LabelDeckB.ForeColor = Color.White;
+			this.LabelDeckB.Location = new Point(335, 9);
+			this.LabelDeckB.Name = "LabelDeckB";
+			this.LabelDeckB.Size = new Size(292, 18);
+			this.LabelDeckB.TabIndex = 5;
+			this.LabelDeckB.Text = "Deck B";
+			this.ListPlayListB.BackColor = Color.FromArgb(57, 57, 82);
+			this.ListPlayListB.ForeColor = Color.White;
+			this.ListPlayListB.Location = new Point(335, 33);
+			this.ListPlayListB.Name = "ListPlayListB";
+			this.ListPlayListB.Size = new Size(292, 160);
+			this.ListPlayListB.TabIndex = 6;
+			this.ctl3dPushButtonLoadB.BackColor = Color.FromArgb(90, 90, 131);
+			this.ctl3dPushButtonLoadB.ForeColor = Color.FromArgb(255, 255, 0);
+			this.ctl3dPushButtonLoadB.Location = new Point(335, 204);
+			this.ctl3dPushButtonLoadB.Name = "ctl3dPushButtonLoadB";
+			this.ctl3dPushButtonLoadB.Size = new Size(92, 45);
+			this.ctl3dPushButtonLoadB.TabIndex = 7;
+			this.ctl3dPushButtonLoadB.Text = "Load";
+			this.ctl3dPushButtonLoadB.UseVisualStyleBackColor = false;
+			this.ctl3dPushButtonLoadB.Click += this.ctl3dPushButtonLoadB_Click;
+			this.ctl3dPushButtonInfoB.BackColor = Color.FromArgb(90, 90, 131);
+			this.ctl3dPushButtonInfoB.ForeColor = Color.FromArgb(255, 255, 0);
+			this.ctl3dPushButtonInfoB.Location = new Point(435, 204);
+			this.ctl3dPushButtonInfoB.Name = "ctl3dPushButtonInfoB";
+			this.ctl3dPushButtonInfoB.Size = new Size(92, 45);
+			this.ctl3dPushButtonInfoB.TabIndex = 8;
+			this.ctl3dPushButtonInfoB.Text = "Info";
+			this.ctl3dPushButtonInfoB.UseVisualStyleBackColor = false;
+			this.ctl3dPushButtonInfoB.Click += this.ctl3dPushButtonInfoB_Click;
+			this.ctl3dPushButtonEqualizerB.BackColor = Color.FromArgb(90, 90, 131);
+			this.ctl3dPushButtonEqualizerB.ForeColor = Color.FromArgb(255, 255, 0);
+			this.ctl3dPushButtonEqualizerB.Location = new Point(535, 204);
+			this.ctl3dPushButtonEqualizerB.Name = "ctl3dPushButtonEqualizerB";
+			this.ctl3dPushButtonEqualizerB.Size = new Size(92, 45);
+			this.ctl3dPushButtonEqualizerB.TabIndex = 9;
+			this.ctl3dPushButtonEqualizerB.Text = "Equalizer";
+			this.ctl3dPushButtonEqualizerB.UseVisualStyleBackColor = false;
+			this.ctl3dPushButtonEqualizerB.Click += this.ctl3dPushButtonEqualizerB_Click;
+			this.openFileDialog1.Multiselect = true;
+			this.AutoScaleDimensions = new SizeF(6F, 13F);
+			this.AutoScaleMode = AutoScaleMode.Font;
+			this.BackColor = Color.FromArgb(57, 57, 82);
+			this.ClientSize = new Size(639, 261);
+			this.Controls.Add(this.LabelDeckA);
+			this.Controls.Add(this.ListPlayListA);
+			this.Controls.Add(this.ctl3dPushButtonLoadA);
+			this.Controls.Add(this.ctl3dPushButtonInfoA);
+			this.Controls.Add(this.ctl3dPushButtonEqualizerA);
+			this.Controls.Add(this.LabelDeckB);
+			this.Controls.Add(this.ListPlayListB);
+			this.Controls.Add(this.ctl3dPushButtonLoadB);
+			this.Controls.Add(this.ctl3dPushButtonInfoB);
+			this.Controls.Add(this.ctl3dPushButtonEqualizerB);
+			this.FormBorderStyle = FormBorderStyle.FixedSingle;
+			this.MaximizeBox = false;
+			this.Name = "FormMain";
+			this.StartPosition = FormStartPosition.CenterScreen;
+			this.Text = "Two Decks";
+			this.Load += this.FormMain_Load;
+			this.ResumeLayout(false);
+		}
+		public Label LabelDeckA;
+		public ListBox ListPlayListA;
+		public Ctl3dPushButton ctl3dPushButtonLoadA;
+		public Ctl3dPushButton ctl3dPushButtonInfoA;
+		public Ctl3dPushButton ctl3dPushButtonEqualizerA;
+		public Label LabelDeckB;
+		public ListBox ListPlayListB;
+		public Ctl3dPushButton ctl3dPushButtonLoadB;
+		public Ctl3dPushButton ctl3dPushButtonInfoB;
+		public Ctl3dPushButton ctl3dPushButtonEqualizerB;
+		public OpenFileDialog openFileDialog1;
+		public AudioDjStudioApiObj audioDjStudio1 = new AudioDjStudioApiObj();
+	}
+}
