@@ -13,6 +13,9 @@ namespace DjStudioDemo.Tests
 	{
 		public static FormMain Open()
 		{
+			// The windows an earlier test left open, such as its equalizers, go first.
+			foreach (Form frm in Application.OpenForms.Cast<Form>().ToList())
+				frm.Dispose();
 			FormMain frmMain = new FormMain();
 			frmMain.Show();
 			return frmMain;
