@@ -16,6 +16,11 @@ namespace DjStudioDemo.Tests
 			return strDeck == "A" ? (Form)Decks.OpenWindow<FormEqualizerA>() : Decks.OpenWindow<FormEqualizerB>();
 		}
 
+		static short Player(FormMain frmMain, string strDeck)
+		{
+			return strDeck == "A" ? frmMain.PLAYER1 : frmMain.PLAYER2;
+		}
+
 		static TrackBar Slider(Form frmEqualizer, int i)
 		{
 			return (TrackBar)frmEqualizer.Controls["GSlider_Equal_" + i];
@@ -43,7 +48,7 @@ namespace DjStudioDemo.Tests
 					Slider(frmEqualizer, i).Value = i - 5;
 				Check(frmEqualizer, true);
 
-				short nPlayer = strDeck == "A" ? frmMain.PLAYER1 : frmMain.PLAYER2;
+				short nPlayer = Player(frmMain, strDeck);
 				var effects = frmMain.audioDjStudio1.Effects;
 				Assert.Equal(Enumerable.Range(0, 10).Select(i => LabelFrequency(frmEqualizer, i)), effects.Bands[nPlayer].Select(band => band.nFrequency));
 				Assert.Equal(Enumerable.Range(-5, 10).Select(i => (float)i), effects.Bands[nPlayer].Select(band => band.fGain));
@@ -75,7 +80,7 @@ namespace DjStudioDemo.Tests
 			using (FormMain frmMain = Decks.Open())
 			{
 				Form frmEqualizer = OpenEqualizer(frmMain, strDeck);
-				short nPlayer = strDeck == "A" ? frmMain.PLAYER1 : frmMain.PLAYER2;
+				short nPlayer = Player(frmMain, strDeck);
 				Check(frmEqualizer, true);
 				Check(frmEqualizer, false);
 				Assert.False(frmMain.audioDjStudio1.Effects.Enabled[nPlayer]);
@@ -98,7 +103,7 @@ namespace DjStudioDemo.Tests
 				Check(frmEqualizer, true);
 				((Button)frmEqualizer.Controls["BtnReset"]).PerformClick();
 
-				short nPlayer = strDeck == "A" ? frmMain.PLAYER1 : frmMain.PLAYER2;
+				short nPlayer = Player(frmMain, strDeck);
 				Assert.All(frmMain.audioDjStudio1.Effects.Bands[nPlayer], band => Assert.Equal(0f, band.fGain));
 				Assert.All(Enumerable.Range(0, 10), i => Assert.Equal(0, Slider(frmEqualizer, i).Value));
 			}
