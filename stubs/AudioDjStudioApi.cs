@@ -110,7 +110,7 @@ namespace AudioDjStudioApi
 
 		public void ALL_AnalyzeSoundOnPlayer(short nPlayer)
 		{
-			m_tag = m_engine.m_files[nPlayer] == null ? null : m_engine.m_files[nPlayer].Tag;
+			m_tag = m_engine.m_files[nPlayer]?.Tag;
 		}
 
 		public string ALL_CommonFrameGet(enumTagFields nField)
