@@ -49,10 +49,12 @@ namespace DjStudioDemo
 		{
 			if (listPlayList.SelectedIndex == -1)
 				return;
-			FormSoundInfo frmSoundInfo = new FormSoundInfo();
-			frmSoundInfo.m_frmMain = this;
-			frmSoundInfo.SetObject(nPlayer, listPlayList.SelectedIndex);
-			frmSoundInfo.ShowDialog();
+			using (FormSoundInfo frmSoundInfo = new FormSoundInfo())
+			{
+				frmSoundInfo.m_frmMain = this;
+				frmSoundInfo.SetObject(nPlayer, listPlayList.SelectedIndex);
+				frmSoundInfo.ShowDialog();
+			}
 		}
 
 		private void ShowOrHideEqualizer(Form frmEqualizer)

@@ -176,6 +176,7 @@ namespace DjStudioDemo
 			this.StartPosition = FormStartPosition.CenterScreen;
 			this.Text = "Sound File Info";
 			this.Load += this.FormSoundInfo_Load;
+			this.FormClosed += this.FormSoundInfo_FormClosed;
 			this.ResumeLayout(false);
 		}
 		public Label LabelGenreCode;

@@ -59,5 +59,11 @@ namespace DjStudioDemo
 		{
 			Close();
 		}
+
+		private void FormSoundInfo_FormClosed(object sender, FormClosedEventArgs e)
+		{
+			// Release this form's own engine and the song it loaded.
+			audioDjStudio1.Dispose();
+		}
 	}
 }

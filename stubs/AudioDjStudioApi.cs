@@ -30,7 +30,7 @@ namespace AudioDjStudioApi
 		public int nChannels;
 	}
 
-	public class AudioDjStudioApiObj
+	public class AudioDjStudioApiObj : IDisposable
 	{
 		public Effects Effects = new Effects();
 		public TagsReader TagsReader;
@@ -94,6 +94,13 @@ namespace AudioDjStudioApi
 				info.nFrequency = m_files[nPlayer].Properties.AudioSampleRate;
 				info.nChannels = m_files[nPlayer].Properties.AudioChannels;
 			}
+		}
+
+		// Releases each player's loaded file; the engine is not used after it.
+		public void Dispose()
+		{
+			foreach (TagLib.File file in m_files)
+				file?.Dispose();
 		}
 	}
 

@@ -27,7 +27,7 @@ namespace DjStudioDemo.Tests
 		}
 
 		[Fact]
-		public void InfoButtonOpensTheSelectedItemJoinedToTheMainWindowAndNothingWithoutSelection()
+		public void InfoButtonOpensTheSelectedItemJoinedToTheMainWindowReleasedOnCloseAndNothingWithoutSelection()
 		{
 			string strPathname = Path.GetTempFileName();
 			using (FormMain frmMain = Decks.Open())
@@ -36,7 +36,10 @@ namespace DjStudioDemo.Tests
 				Assert.Null(Decks.ShowSoundInfo(frmMain.ctl3dPushButtonInfoA));
 
 				frmMain.ListPlayListA.SelectedIndex = 0;
-				Assert.Same(frmMain, Decks.ShowSoundInfo(frmMain.ctl3dPushButtonInfoA).m_frmMain);
+				FormSoundInfo frmSoundInfo = Decks.ShowSoundInfo(frmMain.ctl3dPushButtonInfoA);
+				Assert.Same(frmMain, frmSoundInfo.m_frmMain);
+				// Closed, the window is disposed.
+				Assert.True(frmSoundInfo.IsDisposed);
 			}
 			File.Delete(strPathname);
 		}
