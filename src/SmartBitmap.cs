@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Runtime.InteropServices;
 
@@ -6,18 +7,18 @@ namespace DjStudioDemo
 
 	public class SmartBitmap
 	{
-		public int m_hBitmap;
+		public IntPtr m_hBitmap;
 		public SmartBitmap( Bitmap bmp )
 		{
 			// GetHbitmap creates a new GDI bitmap; this wrapper owns it and frees it on
 			// collection.
-			m_hBitmap = bmp.GetHbitmap().ToInt32();
+			m_hBitmap = bmp.GetHbitmap();
 		}
 		~SmartBitmap()
 		{
 			DeleteObject( m_hBitmap );
 		}
 		[DllImport( "gdi32.dll" )]
-		public static extern bool DeleteObject( int hObject );
+		public static extern bool DeleteObject( IntPtr hObject );
 	}
 }
