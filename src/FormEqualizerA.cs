@@ -75,52 +75,52 @@ namespace DjStudioDemo
 		private void GSlider_Equal_0_Slide(Object sender, EventArgs e)
 		{
 		    // The slider position is the gain itself, so position 6 sends 6.0.
-		    frmMain.audioDjStudio1.Effects.EqualizerBandGainSet(frmMain.PLAYER1, m_tableFrequencies[0], (Single)GSlider_Equal_0.Value);
+		    frmMain.audioDjStudio1.Effects.EqualizerBandGainSet(frmMain.PLAYER1, m_tableFrequencies[0], GSlider_Equal_0.Value);
 		}
 
 		private void GSlider_Equal_1_Slide(Object sender, EventArgs e)
 		{
-		    frmMain.audioDjStudio1.Effects.EqualizerBandGainSet(frmMain.PLAYER1, m_tableFrequencies[1], (Single)GSlider_Equal_1.Value);
+		    frmMain.audioDjStudio1.Effects.EqualizerBandGainSet(frmMain.PLAYER1, m_tableFrequencies[1], GSlider_Equal_1.Value);
 		}
 
 		private void GSlider_Equal_2_Slide(Object sender, EventArgs e)
 		{
-		    frmMain.audioDjStudio1.Effects.EqualizerBandGainSet(frmMain.PLAYER1, m_tableFrequencies[2], (Single)GSlider_Equal_2.Value);
+		    frmMain.audioDjStudio1.Effects.EqualizerBandGainSet(frmMain.PLAYER1, m_tableFrequencies[2], GSlider_Equal_2.Value);
 		}
 
 		private void GSlider_Equal_3_Slide(Object sender, EventArgs e)
 		{
-		    frmMain.audioDjStudio1.Effects.EqualizerBandGainSet(frmMain.PLAYER1, m_tableFrequencies[3], (Single)GSlider_Equal_3.Value);
+		    frmMain.audioDjStudio1.Effects.EqualizerBandGainSet(frmMain.PLAYER1, m_tableFrequencies[3], GSlider_Equal_3.Value);
 		}
 
 		private void GSlider_Equal_4_Slide(Object sender, EventArgs e)
 		{
-		    frmMain.audioDjStudio1.Effects.EqualizerBandGainSet(frmMain.PLAYER1, m_tableFrequencies[4], (Single)GSlider_Equal_4.Value);
+		    frmMain.audioDjStudio1.Effects.EqualizerBandGainSet(frmMain.PLAYER1, m_tableFrequencies[4], GSlider_Equal_4.Value);
 		}
 
 		private void GSlider_Equal_5_Slide(Object sender, EventArgs e)
 		{
-		    frmMain.audioDjStudio1.Effects.EqualizerBandGainSet(frmMain.PLAYER1, m_tableFrequencies[5], (Single)GSlider_Equal_5.Value);
+		    frmMain.audioDjStudio1.Effects.EqualizerBandGainSet(frmMain.PLAYER1, m_tableFrequencies[5], GSlider_Equal_5.Value);
 		}
 
 		private void GSlider_Equal_6_Slide(Object sender, EventArgs e)
 		{
-		    frmMain.audioDjStudio1.Effects.EqualizerBandGainSet(frmMain.PLAYER1, m_tableFrequencies[6], (Single)GSlider_Equal_6.Value);
+		    frmMain.audioDjStudio1.Effects.EqualizerBandGainSet(frmMain.PLAYER1, m_tableFrequencies[6], GSlider_Equal_6.Value);
 		}
 
 		private void GSlider_Equal_7_Slide(Object sender, EventArgs e)
 		{
-		    frmMain.audioDjStudio1.Effects.EqualizerBandGainSet(frmMain.PLAYER1, m_tableFrequencies[7], (Single)GSlider_Equal_7.Value);
+		    frmMain.audioDjStudio1.Effects.EqualizerBandGainSet(frmMain.PLAYER1, m_tableFrequencies[7], GSlider_Equal_7.Value);
 		}
 
 		private void GSlider_Equal_8_Slide(Object sender, EventArgs e)
 		{
-		    frmMain.audioDjStudio1.Effects.EqualizerBandGainSet(frmMain.PLAYER1, m_tableFrequencies[8], (Single)GSlider_Equal_8.Value);
+		    frmMain.audioDjStudio1.Effects.EqualizerBandGainSet(frmMain.PLAYER1, m_tableFrequencies[8], GSlider_Equal_8.Value);
 		}
 
 		private void GSlider_Equal_9_Slide(Object sender, EventArgs e)
 		{
-		    frmMain.audioDjStudio1.Effects.EqualizerBandGainSet(frmMain.PLAYER1, m_tableFrequencies[9], (Single)GSlider_Equal_9.Value);
+		    frmMain.audioDjStudio1.Effects.EqualizerBandGainSet(frmMain.PLAYER1, m_tableFrequencies[9], GSlider_Equal_9.Value);
 		}
 
         private void CheckEnableEQ_CheckedChanged(Object sender, EventArgs e)
@@ -137,7 +137,7 @@ namespace DjStudioDemo
                 {
                     for (Int32 i = 0; i <= 9; i++)
                     {
-                        frmMain.audioDjStudio1.Effects.EqualizerBandAdd(frmMain.PLAYER1, m_tableFrequencies[i], 12, (Single)m_tableSliders[i].Value);
+                        frmMain.audioDjStudio1.Effects.EqualizerBandAdd(frmMain.PLAYER1, m_tableFrequencies[i], 12, m_tableSliders[i].Value);
                     }
                 }
 
@@ -157,7 +157,7 @@ namespace DjStudioDemo
                 // Setting Value in code does not raise the Scroll event, so the gain is sent to
                 // the player explicitly on the next line.
                 m_tableSliders[i].Value = 0;
-                frmMain.audioDjStudio1.Effects.EqualizerBandGainSet(frmMain.PLAYER1, m_tableFrequencies[i], (Single)m_tableSliders[i].Value);
+                frmMain.audioDjStudio1.Effects.EqualizerBandGainSet(frmMain.PLAYER1, m_tableFrequencies[i], m_tableSliders[i].Value);
             }
         }
     }

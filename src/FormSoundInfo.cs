@@ -37,8 +37,8 @@ namespace DjStudioDemo
 			// Load the song. 
 			m_strPathname = m_frmMain.audioDjStudio1.PlayListGetItemStringUnicode((short)m_nPlayer, (short)m_nItem, enumPlayListStrings.enumPlay_List_Pathname);
 			// Player 0 here belongs to this form's own engine, not the main form's.
-			audioDjStudio1.LoadSound((short)0, m_strPathname);
-			audioDjStudio1.TagsReader.ALL_AnalyzeSoundOnPlayer((short)0);
+			audioDjStudio1.LoadSound(0, m_strPathname);
+			audioDjStudio1.TagsReader.ALL_AnalyzeSoundOnPlayer(0);
 			// Each label keeps its designer caption and the value is appended after it.
 			LabelTitle.Text += audioDjStudio1.TagsReader.ALL_CommonFrameGet(enumTagFields.ALL_ID3_Title);
 			LabelArtist.Text += audioDjStudio1.TagsReader.ALL_CommonFrameGet(enumTagFields.ALL_ID3_ARTIST);
@@ -48,9 +48,9 @@ namespace DjStudioDemo
 			LabelTrack.Text += audioDjStudio1.TagsReader.ALL_CommonFrameGet(enumTagFields.ALL_ID3_Track);
 			LabelGenreCode.Text += audioDjStudio1.TagsReader.ALL_CommonFrameGet(enumTagFields.ALL_ID3_GenreIndex);
 			LabelGenreString.Text += audioDjStudio1.TagsReader.ALL_CommonFrameGet(enumTagFields.ALL_ID3_GenreString);
-			LabelDuration.Text += audioDjStudio1.GetFormattedSoundDuration((short)0);
+			LabelDuration.Text += audioDjStudio1.GetFormattedSoundDuration(0);
 			SoundInfo2 SoundInfo = new SoundInfo2();
-			audioDjStudio1.SoundInfoGet((short)0, ref SoundInfo);
+			audioDjStudio1.SoundInfoGet(0, ref SoundInfo);
 			LabelFreq.Text += SoundInfo.nFrequency;
 			LabelChannels.Text += SoundInfo.nChannels;
 		}
