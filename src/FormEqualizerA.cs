@@ -41,8 +41,7 @@ namespace DjStudioDemo
 
             // Without DirectX 8 the controls are disabled, but the tables below are still filled
             // so every index stays valid.
-            Boolean IsDX8Available = frmMain.audioDjStudio1.IsDirectX8Available();
-            if (IsDX8Available == false)
+            if (frmMain.audioDjStudio1.IsDirectX8Available() == false)
             {
                 CheckEnableEQ.Text = "Not available";
                 CheckEnableEQ.Enabled = false;

@@ -69,8 +69,7 @@ namespace DjStudioDemo
 			m_tableSliders[9] = GSlider_Equal_9;
 			// When the runtime is missing, the controls are disabled but the tables are still
 			// filled below.
-			bool bDirectX8Available = frmMain.audioDjStudio1.IsDirectX8Available();
-			if (bDirectX8Available == false)
+			if (frmMain.audioDjStudio1.IsDirectX8Available() == false)
 			{
 				CheckEnableEQ.Text = "Not available";
 				CheckEnableEQ.Enabled = false;
